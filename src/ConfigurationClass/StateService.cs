@@ -1,0 +1,6 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace AutoSPInstallerGUI.ConfigurationClass
+{
+}
