@@ -15,6 +15,7 @@ namespace AutoSPInstallerGUI
     using System.Xml;
 
     using AutoSPInstallerGUI.Classes;
+    using AutoSPInstallerGUI.ConfigurationClass;
 
     /// <summary>
     /// Interaction logic for MainWindow.xaml
