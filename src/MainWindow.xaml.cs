@@ -79,12 +79,11 @@ namespace AutoSPInstallerGUI
             try
             {
                 // Every failure here, including parse errors and errors from LoadFromFile, lands
-                // in the catch below. _config may already be replaced when a later check rejects
-                // the file.
-                this._config = Configuration.LoadFromFile(fileLocation);
+                // in the catch below. _config is replaced only after every check accepts the file.
+                var config = Configuration.LoadFromFile(fileLocation);
                 // A missing Version is taken as a sign that the XML is not an installer input file
                 // at all.
-                if (this._config.Version == null)
+                if (config.Version == null)
                 {
                     SplashScreenFix();
                     MessageBox.Show("It appears that you have not loaded the correct configuration XML", "Error");
@@ -92,18 +91,19 @@ namespace AutoSPInstallerGUI
                 }
 
                 // Only this exact version string is accepted. Any other value stops the load
-                // before DataContext is set, so the tabs stay disabled.
-                if (this._config.Version != "3.96")
+                // before DataContext is set, so the tabs keep the file loaded before, if any.
+                if (config.Version != "3.96")
                 {
                     SplashScreenFix();
                     MessageBox.Show(
                         "Please note that this version of AutoSPInstallerGUI has only been tested on AutoSPInstaller XML Version 3.96\nYour version is: "
-                        + this._config.Version + "\nPlease download the latest/older version of AutoSPInstaller from Source Code", "Error");
+                        + config.Version + "\nPlease download the latest/older version of AutoSPInstaller from Source Code", "Error");
                     return;
                 }
 
                 // Binding is attached only after both version checks pass. Every bound control
                 // reads from this instance.
+                this._config = config;
                 this.DataContext = this._config;
                 this.tc_Main.IsEnabled = true;
                 Menu_SaveXML.IsEnabled = true;
@@ -604,12 +604,13 @@ namespace AutoSPInstallerGUI
 
         /// <summary>
         /// Shows and hides an invisible window so the next message box has an owner window and is
-        /// not closed with the startup splash screen.
+        /// not closed with the startup splash screen. The window is closed with this window.
         /// </summary>
         private void SplashScreenFix()
         {
             var window = new Window { Visibility = System.Windows.Visibility.Hidden };
             window.Show();
+            this.Closed += (sender, e) => window.Close();
         }
 
         /// <summary>

@@ -9,16 +9,18 @@ namespace AutoSPInstallerGUI.Classes
         {
             RegistryKey baseKey = Registry.LocalMachine;
             // Reads the NDP key where each installed runtime version has its own subkey.
-            baseKey = baseKey.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\");
-            string[] subKeys = baseKey.GetSubKeyNames();
+            using (baseKey = baseKey.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
+            {
+                string[] subKeys = baseKey.GetSubKeyNames();
 
-            // Only an exact, case-sensitive subkey name "v3.5" counts; later runtimes registered
-            // under other version names return false.
-            foreach (string subKey in subKeys)
-                if (subKey.Equals("v3.5"))
-                    return true;
+                // Only an exact, case-sensitive subkey name "v3.5" counts; later runtimes registered
+                // under other version names return false.
+                foreach (string subKey in subKeys)
+                    if (subKey.Equals("v3.5"))
+                        return true;
 
-            return false;
+                return false;
+            }
         }
     }
 }
